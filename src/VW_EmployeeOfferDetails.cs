@@ -1,0 +1,41 @@
+namespace BelvaVio.Database
+{
+    using System;
+
+    /// <summary>
+    /// Offer view row. The salary fields are separate nullable decimals, so TotalSalary is stored
+    /// rather than worked out here.
+    /// </summary>
+    public class VW_EmployeeOfferDetails
+    {
+        public int ID { get; set; }
+        public Nullable<int> ApplicantID { get; set; }
+        public string OfferLetterNo { get; set; }
+        public Nullable<int> WorkLocation { get; set; }
+        public Nullable<int> LeaveCycle { get; set; }
+        /// <summary>
+        /// OfferDate and OfferExpireDate are both nullable, and no ordering between them is
+        /// checked.
+        /// </summary>
+        public Nullable<System.DateTime> OfferDate { get; set; }
+        public Nullable<System.DateTime> OfferExpireDate { get; set; }
+        public Nullable<decimal> BasicSalary { get; set; }
+        public Nullable<decimal> TotalAllowance { get; set; }
+        public Nullable<decimal> TotalSalary { get; set; }
+        public Nullable<int> OfferStatus { get; set; }
+        public string NoticePeriod { get; set; }
+        public string Remarks { get; set; }
+        public string CreatedBy { get; set; }
+        public Nullable<System.DateTime> CreatedDate { get; set; }
+        public string ModifiedBy { get; set; }
+        public Nullable<System.DateTime> ModifiedDate { get; set; }
+        public string OfferLetterFile { get; set; }
+        public string FullName { get; set; }
+        public string CategoryName { get; set; }
+        /// <summary>
+        /// ApprovalBy and ApprovalDate stay null until the offer is approved.
+        /// </summary>
+        public string ApprovalBy { get; set; }
+        public Nullable<System.DateTime> ApprovalDate { get; set; }
+    }
+}
