@@ -1,0 +1,10 @@
+namespace BelvaVio.Database
+{
+    /// <summary>
+    /// Allowance master row.
+    /// </summary>
+    public class AllowanceMaster
+    {
+        public int ID { get; set; }
+    }
+}

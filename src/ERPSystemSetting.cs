@@ -1,0 +1,10 @@
+namespace BelvaVio.Database
+{
+    /// <summary>
+    /// System setting row.
+    /// </summary>
+    public class ERPSystemSetting
+    {
+        public int ID { get; set; }
+    }
+}

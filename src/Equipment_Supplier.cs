@@ -1,0 +1,10 @@
+namespace BelvaVio.Database
+{
+    /// <summary>
+    /// Equipment supplier row.
+    /// </summary>
+    public class Equipment_Supplier
+    {
+        public int ID { get; set; }
+    }
+}

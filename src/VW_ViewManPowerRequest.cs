@@ -1,0 +1,10 @@
+namespace BelvaVio.Database
+{
+    /// <summary>
+    /// Manpower requests.
+    /// </summary>
+    public class VW_ViewManPowerRequest
+    {
+        public int ManpowerRequestID { get; set; }
+    }
+}
