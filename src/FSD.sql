@@ -209,7 +209,8 @@ SELECT (SELECT COUNT(*) FROM ProjectMonitorMaster) AS ProjectMonitor, (SELECT CO
   (SELECT COUNT(*) FROM Employee e JOIN EmployeementType t ON t.EmployeementTypeID = e.EmployeementTypeID WHERE t.EmployeementTypeName = 'Permanent') AS PerminentEmployees,
   (SELECT COUNT(*) FROM `User` u WHERE EXISTS (SELECT 1 FROM MenuScreenAccess m WHERE m.UserRoleID = u.UserRoleID AND m.Status = 1)) AS UserAccess;
 
--- Attendance, overtime and timesheets
+-- Attendance, overtime and timesheets. A second run for the same employee and month, or the same
+-- period, replaces the rows of the first; the affected-row count then takes in the rows removed.
 DELIMITER //
 CREATE PROCEDURE SP_AddEmployee_OT(IN EmpNo VARCHAR(255), IN RegBy VARCHAR(255), IN MonthName VARCHAR(255), IN YearName INT,
   IN p01 VARCHAR(255), IN p02 VARCHAR(255), IN p03 VARCHAR(255), IN p04 VARCHAR(255), IN p05 VARCHAR(255), IN p06 VARCHAR(255), IN p07 VARCHAR(255), IN p08 VARCHAR(255),

@@ -336,7 +336,7 @@ internal sealed class SqlGenerator
 
     private string AddParameter(object value, TypeUsage type)
     {
-        var name = "@p" + _paramCount++;
+        var name = "@constant" + _paramCount++; // apart from the tree's own parameters (p0, p__linq__0...)
         _cmd.Parameters.Add(new MySqlParameter(name, value) { DbType = ToDbType(type) });
         return name;
     }

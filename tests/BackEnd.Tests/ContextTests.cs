@@ -78,11 +78,10 @@ public class ContextTests
     public void CodedValuesKeepTheirTwoColumnKey()
     {
         using var db = new FSDEntities();
-        var group = db.SYSCODESMs.Add(new SYSCODESM { DESCRIPTION = "test group", CREATED_BY = 1, CREATION_DATE = DateTime.Today });
-        db.SaveChanges();
-        db.SYSCODESDs.Add(new SYSCODESD { CODEM_ID = group.CODEM_ID, CODE_REF = 1, DESCRIPTION = "one", CREATED_BY = 1, CREATION_DATE = DateTime.Today });
-        db.SYSCODESDs.Add(new SYSCODESD { CODEM_ID = group.CODEM_ID, CODE_REF = 2, DESCRIPTION = "two", CREATED_BY = 1, CREATION_DATE = DateTime.Today });
-        db.SaveChanges();
-        Assert.Equal("two", db.SYSCODESDs.Find(group.CODEM_ID, 2).DESCRIPTION);
+        db.Add(new SYSCODESM { DESCRIPTION = "test group", CREATED_BY = 1, CREATION_DATE = DateTime.Today });
+        var one = db.Code(99, "one");
+        var two = db.Code(99, "two");
+        Assert.Equal("one", db.SYSCODESDs.Find(99, one).DESCRIPTION);
+        Assert.Equal("two", db.SYSCODESDs.Find(99, two).DESCRIPTION);
     }
 }
