@@ -193,16 +193,15 @@ internal sealed class SqlGenerator
     private string JoinInput(DbExpressionBinding b)
     {
         var s = Rel(b.Expression);
-        var bare = s.Where.Count == 0 && s.Columns == null && s.OrderBy == null && s.Limit == null && s.Offset == null && !s.Distinct;
-        if (bare && s.Joins != null)
+        if (s.Where.Count == 0 && s.Columns == null && s.OrderBy == null && s.Limit == null && s.Offset == null && !s.Distinct)
         {
+            if (s.Joins == null)
+            {
+                _vars[b.VariableName] = s.Alias;
+                return s.From;
+            }
             _joins[b.VariableName] = s.Joins;
             return $"({s.From})";
-        }
-        if (bare && s.Columns == null && s.OrderBy == null && s.Limit == null && s.Offset == null && !s.Distinct)
-        {
-            _vars[b.VariableName] = s.Alias;
-            return s.From;
         }
         var a = NewAlias();
         _vars[b.VariableName] = a;
