@@ -32,7 +32,7 @@ LEFT JOIN EmployeementType t ON t.EmployeementTypeID = a.EmployeementTypeID
 LEFT JOIN ProjectMonitorMaster pm ON pm.ProjectMonitorID = ip.ProjectMonitorID LEFT JOIN Client cl ON cl.ClientID = pm.CustomerID;
 CREATE VIEW VW_ApplicantPPEKitDetails AS
 SELECT e.EmployeeID, e.FullName, e.EmployeeNumber, c.CategoryName, cl.ClientName, pme.ProjectMonitorID, t.EmployeementTypeName, e.EmployeementTypeID, ag.AgencyName, k.Status, k.SubmitedDocs
-FROM ApplicantPPEKit k JOIN Employee e ON e.EmployeeID = k.EmployeeID
+FROM Employee e JOIN ApplicantPPEKit k ON k.ID = (SELECT MAX(x.ID) FROM ApplicantPPEKit x WHERE x.EmployeeID = e.EmployeeID)
 LEFT JOIN Category c ON c.CategoryID = e.CategoryID LEFT JOIN EmployeementType t ON t.EmployeementTypeID = e.EmployeementTypeID LEFT JOIN ManpowerAgency ag ON ag.AgencyID = e.AgencyID
 LEFT JOIN ProjectMonitorEmployee pme ON pme.PME_ID = (SELECT MAX(x.PME_ID) FROM ProjectMonitorEmployee x WHERE x.EmployeeID = e.EmployeeID)
 LEFT JOIN ProjectMonitorMaster pm ON pm.ProjectMonitorID = pme.ProjectMonitorID LEFT JOIN Client cl ON cl.ClientID = pm.CustomerID;
