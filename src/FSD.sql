@@ -233,7 +233,7 @@ BEGIN
   INSERT INTO EmployeeAttendance (EmployeeID, StartDate, EndDate, PresentDays, AbsentDays)
   SELECT d.EmployeeID, STARTDATE, ENDDATE, COUNT(DISTINCT IF(d.IsPresent, DATE(m.AttendanceDate), NULL)), COUNT(DISTINCT IF(d.IsPresent, NULL, DATE(m.AttendanceDate)))
   FROM EmployeeAttendanceDetail d JOIN EmployeeAttendanceMaster m ON m.ID = d.AttendanceMasterID
-  WHERE (STARTDATE IS NULL OR m.AttendanceDate >= STARTDATE) AND (ENDDATE IS NULL OR m.AttendanceDate <= ENDDATE) GROUP BY d.EmployeeID;
+  WHERE (STARTDATE IS NULL OR DATE(m.AttendanceDate) >= DATE(STARTDATE)) AND (ENDDATE IS NULL OR DATE(m.AttendanceDate) <= DATE(ENDDATE)) GROUP BY d.EmployeeID;
 END //
 CREATE PROCEDURE SP_EmployeeWorkData(IN StartDate DATETIME(6), IN EndDate DATETIME(6), IN EmployeeID VARCHAR(255))
 BEGIN
@@ -249,7 +249,7 @@ DELIMITER ;
 CREATE PROCEDURE SP_GetEmployeeTimeSheet(IN StartDate DATETIME(6), IN ProjectMonitorID INT)
 SELECT pm.ProjectMonitorID, pme.EmployeeID, e.EmployeeNumber, e.FullName, pme.StartDate, c.CategoryName, pme.attStatus
 FROM ProjectMonitorEmployee pme JOIN ProjectMonitorMaster pm ON pm.ProjectMonitorID = pme.ProjectMonitorID LEFT JOIN Employee e ON e.EmployeeID = pme.EmployeeID LEFT JOIN Category c ON c.CategoryID = pme.Category
-WHERE pm.ProjectMonitorID = ProjectMonitorID AND (StartDate IS NULL OR (pme.StartDate <= StartDate AND (pm.Project_EndDate IS NULL OR pm.Project_EndDate >= StartDate))) ORDER BY pme.PME_ID;
+WHERE pm.ProjectMonitorID = ProjectMonitorID AND (StartDate IS NULL OR (DATE(pme.StartDate) <= DATE(StartDate) AND (pm.Project_EndDate IS NULL OR DATE(pm.Project_EndDate) >= DATE(StartDate)))) ORDER BY pme.PME_ID;
 CREATE PROCEDURE SP_MonthEmployee(IN Month INT, IN Year INT)
 SELECT d.Dates, DAY(d.Dates) AS Day, COUNT(DISTINCT a.EmployeeID) AS TotalEmployee, COUNT(DISTINCT IF(t.EmployeementTypeName = 'Local', a.EmployeeID, NULL)) AS LocalEmployee,
   COUNT(DISTINCT IF(t.EmployeementTypeName = 'Overseas', a.EmployeeID, NULL)) AS OverseasEmployee
@@ -281,7 +281,8 @@ FROM ProjectMonitorEmployee pme LEFT JOIN Employee e ON e.EmployeeID = pme.Emplo
 WHERE ProjectMonitorID IS NULL OR pme.ProjectMonitorID = ProjectMonitorID ORDER BY pme.PME_ID;
 CREATE PROCEDURE SP_GetCouuntProjectEmployees(IN ProjectMonitorID INT)
 SELECT d.ProjectMonitorID, d.Quantity, d.Category, c.CategoryName,
-  (SELECT COUNT(*) FROM ProjectMonitorEmployee x WHERE x.ProjectMonitorID = d.ProjectMonitorID AND x.Category = d.Category) AS AssignedEmployees, t.EmployeementTypeName
+  (SELECT COUNT(*) FROM ProjectMonitorEmployee x LEFT JOIN Employee e ON e.EmployeeID = x.EmployeeID WHERE x.ProjectMonitorID = d.ProjectMonitorID AND x.Category = d.Category
+    AND (d.EmployeementTypeID IS NULL OR e.EmployeementTypeID = d.EmployeementTypeID)) AS AssignedEmployees, t.EmployeementTypeName
 FROM ProjectMonitorDetail d LEFT JOIN Category c ON c.CategoryID = d.Category LEFT JOIN EmployeementType t ON t.EmployeementTypeID = d.EmployeementTypeID
 WHERE ProjectMonitorID IS NULL OR d.ProjectMonitorID = ProjectMonitorID ORDER BY d.PMD_ID;
 CREATE PROCEDURE EmployeeCountCategoryWise(IN ProjectMonitorID INT)

@@ -35,7 +35,7 @@ public class AttendanceTests
         var employee = db.Employee();
         var start = new DateTime(1990, 1, 1).AddDays(Random.Shared.Next(10000));
         var end = start.AddDays(9);
-        foreach (var (day, present) in new[] { (0, true), (1, false), (2, true), (19, true) })
+        foreach (var (day, present) in new[] { (0, true), (1, false), (2, true), (9.3125, true), (19, true) })
         {
             var master = db.Add(new EmployeeAttendanceMaster { AttendanceDate = start.AddDays(day) });
             db.Add(new EmployeeAttendanceDetail { AttendanceMasterID = master.ID, EmployeeID = employee.EmployeeID, IsPresent = present });
@@ -45,7 +45,7 @@ public class AttendanceTests
         var reports = db.EmployeeAttendances.Where(r => r.StartDate == start && r.EndDate == end).ToList();
         Assert.Equal(reports.Count, written);
         var report = reports.Single(r => r.EmployeeID == employee.EmployeeID);
-        Assert.Equal((2, 1), (report.PresentDays.Value, report.AbsentDays.Value));
+        Assert.Equal((3, 1), (report.PresentDays.Value, report.AbsentDays.Value));
         Assert.Equal(2 * written, db.GET_ATTENDANCEREPORT(start, end));
         Assert.Single(db.EmployeeAttendances.Where(r => r.StartDate == start && r.EndDate == end && r.EmployeeID == employee.EmployeeID));
     }
@@ -68,7 +68,7 @@ public class AttendanceTests
     public void TimeSheetListsTheProjectsEmployeesOnTheDate()
     {
         using var db = new FSDEntities();
-        var project = db.Project();
+        var project = db.Project(end: new DateTime(2026, 3, 10));
         var early = db.Employee();
         var late = db.Employee();
         db.Assign(early, project, new DateTime(2026, 3, 1)).attStatus = true;
@@ -76,7 +76,7 @@ public class AttendanceTests
         db.Assign(db.Employee(), db.Project(), new DateTime(2026, 3, 1));
         db.SaveChanges();
 
-        var sheet = db.SP_GetEmployeeTimeSheet(new DateTime(2026, 3, 10), project.ProjectMonitorID).ToList();
+        var sheet = db.SP_GetEmployeeTimeSheet(new DateTime(2026, 3, 10, 10, 0, 0), project.ProjectMonitorID).ToList();
         Assert.Equal((early.EmployeeNumber, true), (sheet.Single().EmployeeNumber, sheet.Single().attStatus.Value));
         Assert.Equal(2, db.SP_GetEmployeeTimeSheet(null, project.ProjectMonitorID).Count());
     }

@@ -16,11 +16,12 @@ public class ProjectTests
         var fitters = db.Category();
         db.Add(new ProjectMonitorDetail { ProjectMonitorID = project.ProjectMonitorID, Category = welders.CategoryID, Quantity = 3, EmployeementTypeID = db.Type("Overseas") });
         db.Add(new ProjectMonitorDetail { ProjectMonitorID = project.ProjectMonitorID, Category = fitters.CategoryID, Quantity = 1 });
+        db.Add(new ProjectMonitorDetail { ProjectMonitorID = project.ProjectMonitorID, Category = welders.CategoryID, Quantity = 2, EmployeementTypeID = db.Type("Local") });
         db.Assign(db.Employee(categoryID: welders.CategoryID), project, new DateTime(2026, 4, 1));
-        db.Assign(db.Employee(categoryID: welders.CategoryID), project, new DateTime(2026, 4, 2));
+        db.Assign(db.Employee("Overseas", welders.CategoryID), project, new DateTime(2026, 4, 2));
 
         var counts = db.SP_GetCouuntProjectEmployees(project.ProjectMonitorID).ToList();
-        Assert.Equal(new[] { (welders.CategoryName, 3, 2, "Overseas"), (fitters.CategoryName, 1, 0, null) },
+        Assert.Equal(new[] { (welders.CategoryName, 3, 1, "Overseas"), (fitters.CategoryName, 1, 0, null), (welders.CategoryName, 2, 1, "Local") },
             counts.Select(c => (c.CategoryName, c.Quantity, c.AssignedEmployees.Value, c.EmployeementTypeName)));
         var perCategory = db.EmployeeCountCategoryWise(project.ProjectMonitorID).Single();
         Assert.Equal((welders.CategoryID, 2), (perCategory.Category.Value, perCategory.AssignedEmployees.Value));
