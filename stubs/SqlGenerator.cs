@@ -185,6 +185,13 @@ internal sealed class SqlGenerator
                 s.Columns = string.Join(", ", cols);
                 return s;
             }
+            case DbUnionAllExpression or DbExceptExpression or DbIntersectExpression: // EXCEPT and INTERSECT are distinct, as EF's are
+            {
+                var b = (DbBinaryExpression)e;
+                var op = e.ExpressionKind == DbExpressionKind.UnionAll ? "UNION ALL" : e.ExpressionKind.ToString().ToUpperInvariant();
+                var ua = NewAlias();
+                return new Select { From = $"(({Rel(b.Left).ToSql()}) {op} ({Rel(b.Right).ToSql()})) AS {Q(ua)}", Alias = ua };
+            }
             default: throw new NotSupportedException("Relational expression not supported: " + e.ExpressionKind);
         }
     }
@@ -285,7 +292,7 @@ internal sealed class SqlGenerator
                 var aop = a.ExpressionKind switch
                 {
                     DbExpressionKind.Plus => "+", DbExpressionKind.Minus => "-", DbExpressionKind.Multiply => "*",
-                    DbExpressionKind.Divide => "/", _ => "%",
+                    DbExpressionKind.Divide => CastType(a.ResultType) == "SIGNED" ? "DIV" : "/", _ => "%", // DIV truncates, as C# does
                 };
                 return $"({Expr(a.Arguments[0])} {aop} {Expr(a.Arguments[1])})";
             case DbCaseExpression c:
@@ -309,18 +316,33 @@ internal sealed class SqlGenerator
         return f.Function.Name switch
         {
             "ToUpper" => $"UPPER({a[0]})", "ToLower" => $"LOWER({a[0]})", "Trim" => $"TRIM({a[0]})",
+            "LTrim" or "RTrim" or "Replace" => $"{f.Function.Name.ToUpperInvariant()}({string.Join(", ", a)})",
             "Length" => $"CHAR_LENGTH({a[0]})", "Concat" => $"CONCAT({a[0]}, {a[1]})",
             "Contains" => $"(LOCATE({a[1]}, {a[0]}) > 0)", "IndexOf" => $"LOCATE({a[0]}, {a[1]})",
             "StartsWith" => $"(LEFT({a[0]}, CHAR_LENGTH({a[1]})) = {a[1]})",
             "EndsWith" => $"(RIGHT({a[0]}, CHAR_LENGTH({a[1]})) = {a[1]})",
             "Substring" => $"SUBSTRING({a[0]}, {a[1]}, {a[2]})",
             "Year" or "Month" or "Day" or "Hour" or "Minute" or "Second" => $"{f.Function.Name.ToUpperInvariant()}({a[0]})",
-            "CurrentDateTime" => "NOW()", "CurrentUtcDateTime" => "UTC_TIMESTAMP()",
-            "Abs" or "Floor" or "Round" => $"{f.Function.Name.ToUpperInvariant()}({string.Join(", ", a)})",
-            "Ceiling" => $"CEILING({a[0]})",
+            "CurrentDateTime" => "NOW()", "CurrentUtcDateTime" => "UTC_TIMESTAMP()", "TruncateTime" => $"DATE({a[0]})",
+            "AddYears" or "AddMonths" or "AddDays" or "AddHours" or "AddMinutes" or "AddSeconds" => $"({a[0]} + INTERVAL {a[1]} {f.Function.Name[3..^1].ToUpperInvariant()})",
+            "DiffYears" or "DiffMonths" or "DiffDays" or "DiffHours" or "DiffMinutes" or "DiffSeconds" => Diff(f.Function.Name[4..^1], a[0], a[1]),
+            "CreateDateTime" => $"TIMESTAMP(MAKEDATE({a[0]}, 1) + INTERVAL ({a[1]} - 1) MONTH + INTERVAL ({a[2]} - 1) DAY, MAKETIME({a[3]}, {a[4]}, {a[5]}))",
+            "Abs" or "Round" => $"{f.Function.Name.ToUpperInvariant()}({string.Join(", ", a)})",
+            "Floor" or "Ceiling" => $"CAST({f.Function.Name.ToUpperInvariant()}({a[0]}) AS {CastType(f.ResultType)})", // MariaDB gives BIGINT
             _ => throw new NotSupportedException("Canonical function not supported: " + f.Function.Name),
         };
     }
+
+    // Boundaries of the unit crossed from a to b, as SQL Server's DATEDIFF counts them.
+    private static string Diff(string unit, string a, string b) => unit switch
+    {
+        "Year" => $"(YEAR({b}) - YEAR({a}))",
+        "Month" => $"({Diff("Year", a, b)} * 12 + MONTH({b}) - MONTH({a}))",
+        "Day" => $"DATEDIFF({b}, {a})",
+        "Hour" => $"({Diff("Day", a, b)} * 24 + HOUR({b}) - HOUR({a}))",
+        "Minute" => $"({Diff("Hour", a, b)} * 60 + MINUTE({b}) - MINUTE({a}))",
+        _ => $"({Diff("Minute", a, b)} * 60 + SECOND({b}) - SECOND({a}))",
+    };
 
     private static string CastType(TypeUsage t) => ((PrimitiveType)t.EdmType).PrimitiveTypeKind switch
     {
