@@ -301,14 +301,14 @@ CREATE PROCEDURE SP_EmployeeAvailablity(IN StartDate DATETIME(6), IN EndDate DAT
 SELECT e.EmployeeID, e.EmployeeNumber, e.FullName, c.CategoryName
 FROM Employee e LEFT JOIN Category c ON c.CategoryID = e.CategoryID
 WHERE e.IsActive = 1 AND (Category IS NULL OR e.CategoryID = Category) AND NOT EXISTS (SELECT 1 FROM ProjectMonitorEmployee x JOIN ProjectMonitorMaster pm ON pm.ProjectMonitorID = x.ProjectMonitorID
-  WHERE x.EmployeeID = e.EmployeeID AND (EndDate IS NULL OR x.StartDate IS NULL OR x.StartDate <= EndDate) AND (StartDate IS NULL OR pm.Project_EndDate IS NULL OR pm.Project_EndDate >= StartDate))
+  WHERE x.EmployeeID = e.EmployeeID AND (EndDate IS NULL OR x.StartDate IS NULL OR DATE(x.StartDate) <= DATE(EndDate)) AND (StartDate IS NULL OR pm.Project_EndDate IS NULL OR DATE(pm.Project_EndDate) >= DATE(StartDate)))
 ORDER BY e.EmployeeID;
 CREATE PROCEDURE SP_New_EmployeeAvailablity(IN StartDate DATETIME(6), IN EndDate DATETIME(6), IN ProjectMonitorID INT)
 SELECT e.EmployeeID, e.EmployeeNumber, e.FullName, c.CategoryName, e.CategoryID, e.IsActive, e.EmployeementTypeID, t.EmployeementTypeName, ag.AgencyName
 FROM Employee e LEFT JOIN Category c ON c.CategoryID = e.CategoryID LEFT JOIN EmployeementType t ON t.EmployeementTypeID = e.EmployeementTypeID LEFT JOIN ManpowerAgency ag ON ag.AgencyID = e.AgencyID
 WHERE e.IsActive = 1 AND (ProjectMonitorID IS NULL OR e.CategoryID IN (SELECT d.Category FROM ProjectMonitorDetail d WHERE d.ProjectMonitorID = ProjectMonitorID))
   AND NOT EXISTS (SELECT 1 FROM ProjectMonitorEmployee x JOIN ProjectMonitorMaster pm ON pm.ProjectMonitorID = x.ProjectMonitorID
-  WHERE x.EmployeeID = e.EmployeeID AND (EndDate IS NULL OR x.StartDate IS NULL OR x.StartDate <= EndDate) AND (StartDate IS NULL OR pm.Project_EndDate IS NULL OR pm.Project_EndDate >= StartDate))
+  WHERE x.EmployeeID = e.EmployeeID AND (EndDate IS NULL OR x.StartDate IS NULL OR DATE(x.StartDate) <= DATE(EndDate)) AND (StartDate IS NULL OR pm.Project_EndDate IS NULL OR DATE(pm.Project_EndDate) >= DATE(StartDate)))
 ORDER BY e.EmployeeID;
 
 -- Accommodation and transport
@@ -346,7 +346,7 @@ SELECT i.Equipment_ItemID, t.EquipmentTypeName, q.EquipmentName, i.EquipmentID, 
 FROM Equipment_ItemDetail i LEFT JOIN Equipment q ON q.EquipmentID = i.EquipmentID LEFT JOIN EquipmentType t ON t.EquipmentTypeID = q.EquipmentTypeID
 WHERE i.IsActive = 1 AND (EquipmentMonitorID IS NULL OR i.EquipmentID IN (SELECT d.EquipmentID FROM EquipmentMonitorDetail d WHERE d.EquipmentMonitorID = EquipmentMonitorID))
   AND NOT EXISTS (SELECT 1 FROM EquipmentItemMobalization x WHERE x.Equipment_ItemID = i.Equipment_ItemID
-  AND (EndDate IS NULL OR x.StartDate IS NULL OR x.StartDate <= EndDate) AND (StartDate IS NULL OR x.EndDate IS NULL OR x.EndDate >= StartDate))
+  AND (EndDate IS NULL OR x.StartDate IS NULL OR DATE(x.StartDate) <= DATE(EndDate)) AND (StartDate IS NULL OR x.EndDate IS NULL OR DATE(x.EndDate) >= DATE(StartDate)))
 ORDER BY i.Equipment_ItemID;
 CREATE PROCEDURE SP_ViewItemMasterDetails()
 SELECT im.ID, im.Item_Category, CodeName(10, im.Item_Category) AS Category, im.Item_Code, im.Item_UOM, u.UOM, im.ItemDescription, im.status

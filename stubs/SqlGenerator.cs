@@ -177,11 +177,13 @@ internal sealed class SqlGenerator
                 var s = Input(g.Input.Expression, g.Input.VariableName,
                     x => x.Columns == null && x.Limit == null && x.Offset == null && !x.Distinct && x.OrderBy == null);
                 _vars[g.Input.GroupVariableName] = s.Alias;
+                if (s.Joins != null) _joins[g.Input.GroupVariableName] = s.Joins;
                 var row = (RowType)((CollectionType)g.ResultType.EdmType).TypeUsage.EdmType;
                 var keys = g.Keys.Select(Expr).ToList();
                 var cols = keys.Select((k, i) => $"{k} AS {Q(row.Properties[i].Name)}")
                     .Concat(g.Aggregates.Select((agg, i) => $"{Aggregate(agg)} AS {Q(row.Properties[keys.Count + i].Name)}"));
-                s.GroupBy = keys.Count > 0 ? string.Join(", ", keys) : null;
+                // A constant key is cast, as MariaDB reads a bare integer in GROUP BY as a column position.
+                s.GroupBy = keys.Count > 0 ? string.Join(", ", g.Keys.Select((k, i) => k is DbConstantExpression ? $"CAST({keys[i]} AS {CastType(k.ResultType)})" : keys[i])) : null;
                 s.Columns = string.Join(", ", cols);
                 return s;
             }
@@ -316,7 +318,7 @@ internal sealed class SqlGenerator
         return f.Function.Name switch
         {
             "ToUpper" => $"UPPER({a[0]})", "ToLower" => $"LOWER({a[0]})", "Trim" => $"TRIM({a[0]})",
-            "LTrim" or "RTrim" or "Replace" => $"{f.Function.Name.ToUpperInvariant()}({string.Join(", ", a)})",
+            "LTrim" or "RTrim" or "Replace" or "Reverse" => $"{f.Function.Name.ToUpperInvariant()}({string.Join(", ", a)})",
             "Length" => $"CHAR_LENGTH({a[0]})", "Concat" => $"CONCAT({a[0]}, {a[1]})",
             "Contains" => $"(LOCATE({a[1]}, {a[0]}) > 0)", "IndexOf" => $"LOCATE({a[0]}, {a[1]})",
             "StartsWith" => $"(LEFT({a[0]}, CHAR_LENGTH({a[1]})) = {a[1]})",

@@ -27,6 +27,7 @@ public class EquipmentTests
 
         var available = db.SP_EquipmentAvailablity(new DateTime(2026, 5, 10), new DateTime(2026, 5, 20), monitor.EquipmentMonitorID).ToList();
         Assert.Equal(new[] { free.Equipment_ItemID }, available.Select(i => i.Equipment_ItemID));
+        Assert.Equal(new[] { free.Equipment_ItemID }, db.SP_EquipmentAvailablity(new DateTime(2026, 5, 31, 10, 0, 0), null, monitor.EquipmentMonitorID).Select(i => i.Equipment_ItemID));
         Assert.Equal(("Crane", "Crane 50t", "Heavy", "Hired", monitor.EquipmentMonitorID), (available[0].EquipmentTypeName, available[0].EquipmentName, available[0].EquipmentGroup, available[0].EuipmentOwnerType, available[0].EquipmentMonitorID.Value));
         var ids = new List<int> { truckItem.Equipment_ItemID, free.Equipment_ItemID, booked.Equipment_ItemID, retired.Equipment_ItemID };
         Assert.Equal(ids.Take(3), db.SP_EquipmentAvailablity(new DateTime(2026, 6, 1), null, null).Select(i => i.Equipment_ItemID).Where(ids.Contains));

@@ -77,13 +77,16 @@ public class ProjectTests
         var free = db.Employee(categoryID: category.CategoryID);
         var inactive = db.Employee(categoryID: category.CategoryID, active: false);
         var otherCategory = db.Employee();
-        db.Assign(busy, db.Project(), new DateTime(2026, 7, 1));
+        db.Assign(busy, db.Project(), new DateTime(2026, 7, 1, 8, 0, 0));
         db.Assign(freeAfterProject, db.Project(end: new DateTime(2026, 7, 31)), new DateTime(2026, 7, 1));
 
         var available = db.SP_EmployeeAvailablity(new DateTime(2026, 8, 1), new DateTime(2026, 8, 31), category.CategoryID).Select(e => e.EmployeeID).ToList();
         Assert.Equal(new[] { freeAfterProject.EmployeeID, free.EmployeeID }, available);
         Assert.Equal(new[] { free.EmployeeID }, db.SP_EmployeeAvailablity(new DateTime(2026, 7, 15), new DateTime(2026, 7, 20), category.CategoryID).Select(e => e.EmployeeID));
         Assert.Contains(db.SP_EmployeeAvailablity(new DateTime(2026, 8, 1), null, null), e => e.EmployeeID == otherCategory.EmployeeID);
+        // Whole days: an assignment's first day and a project's last day are busy, whatever the time given.
+        Assert.Equal(new[] { free.EmployeeID }, db.SP_EmployeeAvailablity(new DateTime(2026, 6, 1), new DateTime(2026, 7, 1), category.CategoryID).Select(e => e.EmployeeID));
+        Assert.Equal(new[] { free.EmployeeID }, db.SP_EmployeeAvailablity(new DateTime(2026, 7, 31, 9, 0, 0), null, category.CategoryID).Select(e => e.EmployeeID));
 
         var needing = db.Project();
         db.Add(new ProjectMonitorDetail { ProjectMonitorID = needing.ProjectMonitorID, Category = category.CategoryID, Quantity = 2 });
@@ -91,6 +94,7 @@ public class ProjectTests
         Assert.Equal(new[] { freeAfterProject.EmployeeID, free.EmployeeID }, forProject.Select(e => e.EmployeeID));
         Assert.Equal(category.CategoryName, forProject[0].CategoryName);
         Assert.Contains(db.SP_New_EmployeeAvailablity(new DateTime(2026, 8, 1), null, null), e => e.EmployeeID == otherCategory.EmployeeID);
+        Assert.Equal(new[] { free.EmployeeID }, db.SP_New_EmployeeAvailablity(new DateTime(2026, 7, 31, 9, 0, 0), new DateTime(2026, 8, 31), needing.ProjectMonitorID).Select(e => e.EmployeeID));
 
         var unassigned = db.VW_EmployeeNOTExistProject.Where(v => v.CategoryID == category.CategoryID).OrderBy(v => v.EmployeeID).Select(v => v.EmployeeID);
         Assert.Equal(new[] { free.EmployeeID, inactive.EmployeeID }, unassigned);
