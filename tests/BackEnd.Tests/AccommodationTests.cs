@@ -3,7 +3,7 @@ using Xunit;
 
 namespace BackEnd.Tests;
 
-/// <summary>Job 8: accommodation and transport.</summary>
+/// <summary>Accommodation and transport.</summary>
 [Collection("FSD")]
 public class AccommodationTests
 {

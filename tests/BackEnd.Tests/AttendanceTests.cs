@@ -3,7 +3,7 @@ using Xunit;
 
 namespace BackEnd.Tests;
 
-/// <summary>Job 6: attendance, overtime and timesheets.</summary>
+/// <summary>Attendance, overtime and timesheets.</summary>
 [Collection("FSD")]
 public class AttendanceTests
 {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace BackEnd.Tests;
 
-/// <summary>Jobs 1 and 2: the context opens from App.config, and every set reads and writes.</summary>
+/// <summary>The context opens from App.config, and every set reads and writes.</summary>
 [Collection("FSD")]
 public class ContextTests
 {

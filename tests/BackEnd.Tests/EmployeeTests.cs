@@ -3,7 +3,7 @@ using Xunit;
 
 namespace BackEnd.Tests;
 
-/// <summary>Job 5: employees, self-service and the home dashboard.</summary>
+/// <summary>Employees, self-service and the home dashboard.</summary>
 [Collection("FSD")]
 public class EmployeeTests
 {

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace BackEnd.Tests;
 
-/// <summary>Job 9: equipment and items.</summary>
+/// <summary>Equipment and items.</summary>
 [Collection("FSD")]
 public class EquipmentTests
 {

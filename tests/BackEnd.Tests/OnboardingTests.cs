@@ -3,7 +3,7 @@ using Xunit;
 
 namespace BackEnd.Tests;
 
-/// <summary>Job 4: overseas onboarding, from the offer to the first day.</summary>
+/// <summary>Overseas onboarding, from the offer to the first day.</summary>
 [Collection("FSD")]
 public class OnboardingTests
 {

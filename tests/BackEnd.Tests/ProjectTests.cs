@@ -3,7 +3,7 @@ using Xunit;
 
 namespace BackEnd.Tests;
 
-/// <summary>Job 7: project monitoring, assignments and availability.</summary>
+/// <summary>Project monitoring, assignments and availability.</summary>
 [Collection("FSD")]
 public class ProjectTests
 {

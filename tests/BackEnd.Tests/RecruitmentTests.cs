@@ -3,7 +3,7 @@ using Xunit;
 
 namespace BackEnd.Tests;
 
-/// <summary>Job 3: recruitment and applicants.</summary>
+/// <summary>Recruitment and applicants.</summary>
 [Collection("FSD")]
 public class RecruitmentTests
 {
